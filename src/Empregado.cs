@@ -10,7 +10,7 @@ namespace NHibernate_AloMundo
         {
 
             // Output is the id, a hyphen and the name, e.g. "7 - Ana".
-            return string.Format(this.id + " - " + this.nome);
+            return string.Format("{0} - {1}", this.id, this.nome);
         }
     }
 }

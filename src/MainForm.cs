@@ -134,9 +134,8 @@ namespace NHibernate_AloMundo
                 }catch(Exception pEx)
                 {
                     MessageBox.Show(" Erro : " + pEx.Message.ToString());
-                    // Exit only queues shutdown; factory stays null and the next line then throws
-                    // NullReferenceException.
-                    Application.Exit();
+                    // Without a factory nothing can work, so the program ends here.
+                    System.Environment.Exit(1);
                 }
 	    	}
 	    
