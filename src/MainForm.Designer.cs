@@ -146,7 +146,7 @@ namespace NHibernate_AloMundo
             this.txtNomeAnteriorEmpregado.Name = "txtNomeAnteriorEmpregado";
             this.txtNomeAnteriorEmpregado.Size = new System.Drawing.Size(190, 20);
             this.txtNomeAnteriorEmpregado.TabIndex = 1;
-            this.txtNomeAnteriorEmpregado.TextChanged += new System.EventHandler(this.TxtNomeAnteriorEmpegadoTextChanged);
+            this.txtNomeAnteriorEmpregado.TextChanged += new System.EventHandler(this.TxtNomeAnteriorEmpregadoTextChanged);
             // 
             // label2
             // 

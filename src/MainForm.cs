@@ -215,7 +215,7 @@ namespace NHibernate_AloMundo
             btnCriaEmpregado.Enabled = true;
             btnExcluirEmpregado.Enabled = true;
         }
-        void TxtNomeAnteriorEmpegadoTextChanged(object sender, EventArgs e)
+        void TxtNomeAnteriorEmpregadoTextChanged(object sender, EventArgs e)
         {
             btnAtualizaCriaNovoEmpregado.Enabled = true;
 
