@@ -41,7 +41,7 @@ namespace NHibernate_AloMundo
                       }
                       catch (Exception pEx)
                       {
-                          MessageBox.Show(" Erro : " + pEx.Message.ToString());
+                          MessageBox.Show(" Erro : " + pEx.Message);
 
                       }
                   }
@@ -76,7 +76,7 @@ namespace NHibernate_AloMundo
                     }
                     catch (Exception pEx)
                     {
-                        MessageBox.Show(" Erro : " + pEx.Message.ToString());
+                        MessageBox.Show(" Erro : " + pEx.Message);
 
                     }
                 }
@@ -107,7 +107,7 @@ namespace NHibernate_AloMundo
                     }
                     catch (Exception pEx)
                     {
-                        MessageBox.Show(" Erro : " + pEx.Message.ToString());
+                        MessageBox.Show(" Erro : " + pEx.Message);
 
                     }
                 }
@@ -133,7 +133,7 @@ namespace NHibernate_AloMundo
 			    	factory = cfg.BuildSessionFactory();
                 }catch(Exception pEx)
                 {
-                    MessageBox.Show(" Erro : " + pEx.Message.ToString());
+                    MessageBox.Show(" Erro : " + pEx.Message);
                     // Without a factory nothing can work, so the program ends here.
                     System.Environment.Exit(1);
                 }
@@ -165,7 +165,7 @@ namespace NHibernate_AloMundo
                 }
                 catch (Exception pEx)
                 {
-                    MessageBox.Show(" Erro : " + pEx.Message.ToString());
+                    MessageBox.Show(" Erro : " + pEx.Message);
                 }
             }
 
